@@ -1,0 +1,19 @@
+namespace SchoolScore.Model
+{
+    /// <summary>
+    /// Score summary keyed by year, school, grade and subject, with the same fields as CheckF1.
+    /// </summary>
+    public class CheckP1 : BaseModel
+    {
+        public int year_id { get; set; }
+
+        public int school_id { get; set; }
+
+        public int grade_id { get; set; }
+
+        public int subject_id { get; set; }
+
+        public double score { get; set; }
+
+    }
+}
