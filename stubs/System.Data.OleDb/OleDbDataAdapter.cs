@@ -14,7 +14,7 @@ namespace System.Data.OleDb
             this.selectCommand = selectCommand;
         }
 
-        public int Fill(DataTable dataTable)
+        public void Fill(DataTable dataTable)
         {
             using (SqliteCommand command = selectCommand.CreateSqliteCommand())
             using (SqliteDataReader reader = command.ExecuteReader())
@@ -23,7 +23,6 @@ namespace System.Data.OleDb
                 {
                     dataTable.Columns.Add(reader.GetName(i), ColumnType(reader.GetDataTypeName(i)));
                 }
-                int count = 0;
                 while (reader.Read())
                 {
                     object[] values = new object[reader.FieldCount];
@@ -33,9 +32,7 @@ namespace System.Data.OleDb
                             : Convert.ChangeType(reader.GetValue(i), dataTable.Columns[i].DataType, CultureInfo.InvariantCulture);
                     }
                     dataTable.Rows.Add(values);
-                    count++;
                 }
-                return count;
             }
         }
 
