@@ -61,11 +61,10 @@ namespace SchoolScore.DAL
             SQL.Append(b.ToString().Trim(','));
             SQL.Append(")");
 
-            //执行
-            OleHelper.ExecuteScalar(SQL.ToString(), parameters.ToArray());
+            //执行，并在同一连接上取得本次添加的ID
+            object obj = OleHelper.ExecuteInsert(SQL.ToString(), parameters.ToArray());
 
             //返回ID
-            object obj = OleHelper.ExecuteScalar("select top 1 id from [" + table_name + "] order by id desc");
             if (obj == null)
             {
                 return 0;

@@ -36,6 +36,18 @@ namespace SchoolScore.DbHelper
         }
 
         /// <summary>
+        /// 执行添加SQL，返回同一连接上新添加记录的ID
+        /// </summary>
+        public static object ExecuteInsert(string SQL, params OleDbParameter[] parameters)
+        {
+            using (OleDbConnection conn = new OleDbConnection(connectionString))
+            {
+                CreateCommand(conn, SQL, parameters).ExecuteNonQuery();
+                return new OleDbCommand("select @@identity", conn).ExecuteScalar();
+            }
+        }
+
+        /// <summary>
         /// 执行SQL，返回数据表
         /// </summary>
         public static DataTable ExecuteDataTable(string SQL, params OleDbParameter[] parameters)

@@ -1,5 +1,5 @@
 // Stand-in for the Windows-only System.Data.OleDb provider: runs the command's SQL on SQLite,
-// turning Access's "select top N ..." into SQLite's "select ... limit N".
+// turning Access's "select top N ..." into SQLite's "select ... limit N" and "@@identity" into "last_insert_rowid()".
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
@@ -24,7 +24,7 @@ namespace System.Data.OleDb
         internal SqliteCommand CreateSqliteCommand()
         {
             SqliteCommand command = connection.Connection.CreateCommand();
-            command.CommandText = Top.Replace(commandText, "select $2 limit $1");
+            command.CommandText = Top.Replace(commandText, "select $2 limit $1").Replace("@@identity", "last_insert_rowid()");
             foreach (OleDbParameter p in Parameters)
             {
                 command.Parameters.AddWithValue(p.ParameterName, p.Value ?? DBNull.Value);
