@@ -29,8 +29,8 @@ namespace SchoolScore.DAL
         public int Add(T model)
         {
             StringBuilder SQL = new StringBuilder();
-            StringBuilder a = new StringBuilder();
-            StringBuilder b = new StringBuilder();
+            StringBuilder fields = new StringBuilder();
+            StringBuilder values = new StringBuilder();
 
             //获取对像中的所有参数，返回参数数组
             PropertyInfo[] Propertys = model.GetType().GetProperties();
@@ -45,9 +45,9 @@ namespace SchoolScore.DAL
                     if (p.GetValue(model, null) != null)
                     {
                         //添加字段
-                        a.Append("[" + p.Name + "],");
+                        fields.Append("[" + p.Name + "],");
                         //添加参数SQL
-                        b.Append("@" + p.Name + ",");
+                        values.Append("@" + p.Name + ",");
                         //创建参数
                         parameters.Add(new OleDbParameter("@" + p.Name, p.GetValue(model, null)));
                     }
@@ -55,10 +55,10 @@ namespace SchoolScore.DAL
             }
 
             //完成添加参数SQL
-            SQL.Append(a.ToString().Trim(','));
+            SQL.Append(fields.ToString().Trim(','));
             //完成字段SQL
             SQL.Append(") values(");
-            SQL.Append(b.ToString().Trim(','));
+            SQL.Append(values.ToString().Trim(','));
             SQL.Append(")");
 
             //执行，并在同一连接上取得本次添加的ID
@@ -83,7 +83,7 @@ namespace SchoolScore.DAL
 
             //SQL
             StringBuilder SQL = new StringBuilder();
-            StringBuilder b = new StringBuilder();
+            StringBuilder sets = new StringBuilder();
 
             //获取对像中的所有参数，返回参数数组
             PropertyInfo[] Propertys = model.GetType().GetProperties();
@@ -97,7 +97,7 @@ namespace SchoolScore.DAL
                 {
                     if (p.GetValue(model, null) != null)
                     {
-                        b.Append(p.Name + "=@" + p.Name + ",");
+                        sets.Append(p.Name + "=@" + p.Name + ",");
                         //创建参数
                         parameters.Add(new OleDbParameter("@" + p.Name, p.GetValue(model, null)));
                     }
@@ -105,7 +105,7 @@ namespace SchoolScore.DAL
             }
 
             //完成添加参数SQL
-            SQL.Append(b.ToString().Trim(','));
+            SQL.Append(sets.ToString().Trim(','));
             //完成WHERE
             SQL.Append(" where id=@id ");
             parameters.Add(new OleDbParameter("@id", model.id));
@@ -147,17 +147,17 @@ namespace SchoolScore.DAL
         public T GetModel(int id)
         {
             StringBuilder SQL = new StringBuilder();
-            StringBuilder a = new StringBuilder();
+            StringBuilder fields = new StringBuilder();
             T _model = new T();
 
             //转换成属性数组
             PropertyInfo[] Propertys = _model.GetType().GetProperties();
             foreach (PropertyInfo p in Propertys)
             {
-                a.Append(p.Name + ",");
+                fields.Append(p.Name + ",");
             }
 
-            SQL.Append("select top 1 " + a.ToString().Trim(','));
+            SQL.Append("select top 1 " + fields.ToString().Trim(','));
             SQL.Append(" from [" + table_name+"]");
             SQL.Append(" where id=@id");
             OleDbParameter[] parameters = {new OleDbParameter("@id", OleDbType.Integer)	};

@@ -20,17 +20,17 @@ namespace SchoolScore.DAL
         public SchoolScore.Model.Year GetModel(string title)
         {
             StringBuilder SQL = new StringBuilder();
-            StringBuilder a = new StringBuilder();
+            StringBuilder fields = new StringBuilder();
             SchoolScore.Model.Year _model = new SchoolScore.Model.Year();
 
             //转换成属性数组
             PropertyInfo[] Propertys = _model.GetType().GetProperties();
             foreach (PropertyInfo p in Propertys)
             {
-                a.Append(p.Name + ",");
+                fields.Append(p.Name + ",");
             }
 
-            SQL.Append("select top 1 " + a.ToString().Trim(','));
+            SQL.Append("select top 1 " + fields.ToString().Trim(','));
             SQL.Append(" from [" + _model.GetType().Name+"]");
             SQL.Append(" where title=@title");
             OleDbParameter[] parameters = {new OleDbParameter("@title", OleDbType.VarWChar)};
