@@ -18,9 +18,7 @@ namespace SchoolScore.DAL
         /// </summary>
         public BaseDAL()
         {
-            T _model = new T();
-            Type t = _model.GetType();
-            table_name = t.Name;
+            table_name = typeof(T).Name;
         }
 
         #region  BasicMethod
