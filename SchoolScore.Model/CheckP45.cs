@@ -1,7 +1,7 @@
 namespace SchoolScore.Model
 {
     /// <summary>
-    /// Per-school yearly summary with a status starting at 0; this file is named CheckWs45.
+    /// Per-school yearly summary with a status starting at 0.
     /// </summary>
     public class CheckP45 : BaseModel
     {

@@ -1,8 +1,7 @@
 namespace SchoolScore.Model
 {
     /// <summary>
-    /// A subject with two double scores, score and score2, whose meaning the shown code does not
-    /// set.
+    /// A subject with two double scores, score and score2.
     /// </summary>
     public class Subject : BaseModel
     {
